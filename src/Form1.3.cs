@@ -391,7 +391,10 @@ namespace SpiderYonki
 
         private void btComprobaDona_Click(object sender, EventArgs e)
         {
-            
+            cargaDona(txtEmailDona.Text);
+            // Una respuesta no vacía del servidor de donaciones es una donación registrada.
+            if (!string.IsNullOrEmpty(txtInfoDona.Text))
+                checkDona();
         }
 
         private void leeDatosDona()
