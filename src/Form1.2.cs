@@ -405,11 +405,11 @@ namespace SpiderYonki
         {
             int sgteTemp = int.Parse(txtTemporada.Text) + 1;
 
-            // Example: season 3 gives "4x01". It looks in webBrowser1's series page, and
-            // single-digit seasons only.
+            // Example: season 3 gives "4x01". It looks in the series page: webBrowser1's in the
+            // user-style search, txtNavWC1 in "Súper veloz".
             string candidatura = sgteTemp + "x01";
 
-            if (webBrowser1.DocumentText.Contains(candidatura))
+            if (webBrowser1.DocumentText.Contains(candidatura) || txtNavWC1.Text.Contains(candidatura))
                 return true;
 
             return false;

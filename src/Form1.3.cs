@@ -637,6 +637,9 @@ namespace SpiderYonki
                          resp.StatusCode,false,false);
                         hasRedirect = false;
                     }
+                    // Status and Location are read: close it so its connection is freed for the
+                    // next request.
+                    resp.Close();
                 }
                 catch (Exception ex)
                 {
