@@ -822,10 +822,12 @@ namespace SpiderYonki
             ListViewItem lvi = null;
             if (lstvMisSeries.Items.Count > 0)
                 lvi = lstvMisSeries.FindItemWithText(enlace, true, 0);
+            // The row keeps its place: the start-up sweep walks the list by index.
+            int pos = lvi != null ? lvi.Index : -1;
             if (lvi != null)
                 lstvMisSeries.Items.Remove(lvi);
 
-            añadeItemMisSeries(nombre, temp, nuevoEpi+"", enlace, web);
+            añadeItemMisSeries(nombre, temp, nuevoEpi+"", enlace, web, pos);
         }
 
         private void sgteTempMiSerie(string enlace)
@@ -843,14 +845,17 @@ namespace SpiderYonki
                 throw new Exception("Item no encontrado en MisSeries: " + enlace);
         }
 
-        private void añadeItemMisSeries(string nombre, string temp, string epi, string enlace, string web)
+        private void añadeItemMisSeries(string nombre, string temp, string epi, string enlace, string web, int pos = -1)
         {
             ListViewItem lvi = new ListViewItem(nombre.Trim());
             lvi.SubItems.Add(temp);
             lvi.SubItems.Add(epi);
             lvi.SubItems.Add(enlace);
             lvi.SubItems.Add(web);
-            lstvMisSeries.Items.Add(lvi);
+            if (pos == -1)
+                lstvMisSeries.Items.Add(lvi);
+            else
+                lstvMisSeries.Items.Insert(pos, lvi);
         }
 
         private void serializaMisSeries()

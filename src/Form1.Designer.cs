@@ -1026,7 +1026,8 @@ namespace SpiderYonki
             // 
             this.cboFormaTempEpi.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cboFormaTempEpi.Items.AddRange(new object[] {
-            "TTxEE"});
+            "TTxEE",
+            "sTTeEE"});
             this.cboFormaTempEpi.Location = new System.Drawing.Point(560, 135);
             this.cboFormaTempEpi.Name = "cboFormaTempEpi";
             this.cboFormaTempEpi.SelectedIndex = 0;

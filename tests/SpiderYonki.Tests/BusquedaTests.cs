@@ -80,3 +80,73 @@ public class BusquedaTests
         Assert.Contains("Encontrado: 1x2 http://www.turbobit.example/file/bad-judge-1x02", f.Txt("txtOutput"));
     }
 }
+
+public class ReglasBusquedaTests
+{
+    [Fact]
+    public void ElEpisodioSeRellenaADosCifrasParaNoTomarOtro()
+    {
+        Form1 f = Ayuda.Nuevo();
+        f.S("contenidoWeb", "perdidos");
+        f.Txt("txtTemporada", "1");
+        f.Txt("txtEpisodio", "1");
+        Assert.Equal("http://www.seriescoco.com/capitulo/perdidos/1/1", f.M("spiderWC1"));
+        Assert.Equal(24, f.G<int>("ultimoCapi"));
+        // Unpadded, the first entry holding "1x1" is episode 10.
+        Assert.Contains("perdidos/1/10\"", (string)f.M("dame1LinkWC", f.Lista("lstTelaraña"), "1x1"));
+        Assert.Equal("", f.M("dame1LinkWC", f.Lista("lstTelaraña"), "3x01"));
+
+        f.Txt("txtEpisodio", "");
+        Assert.Throws<System.Reflection.TargetInvocationException>(() => f.M("spiderWC1"));
+    }
+
+    [Fact]
+    public void NoAdBoothSóloQuitaLaPubliDeAdbooth()
+    {
+        Form1 f = Ayuda.Nuevo();
+        Assert.Equal("http://h.example/f?a=1", f.M("noAdBooth", "http://www.adbooth.com/?id=3&url=http://h.example/f?a=1"));
+        Assert.Equal("http://otra.example/?id=3&url=http://h", f.M("noAdBooth", "http://otra.example/?id=3&url=http://h"));
+    }
+
+    [Fact]
+    public void SinElServidorElegidoSeTomaCualquieraYSinNingunoNada()
+    {
+        Form1 f = Ayuda.Nuevo();
+        string doc = "<a href=\"http://h.example/s/ngo/x/1/1/Turbobit\">Descargar de Turbobit</a> <a href=\"http://h.example/s/ngo/x/1/1/Rapidgator\">Descargar de Rapidgator</a>";
+        Assert.Equal("http://h.example/s/ngo/x/1/1/Turbobit", f.M("deleSWC2", doc));
+        Assert.Contains("No se encontró link de Uploaded. Cogiendo cualquiera...", f.Txt("txtDebug"));
+
+        f.Lista("lstTelaServers").Items.Clear();
+        f.M("deleSWC2", "<a href=\"/otra\">Otra cosa</a>");
+        Assert.Contains("No se encontró ningún link a servidor DD", f.Txt("txtOutput"));
+    }
+
+    [Fact]
+    public void AlFinalDeLaÚltimaTemporadaNoSeSigue()
+    {
+        Form1 f = Ayuda.Nuevo();
+        f.S("contenidoWeb", "bad-judge");
+        f.S("ultimoCapi", 13);
+        f.Txt("txtNavWC1", "<strong>1x13</strong>");
+        f.Txt("txtTemporada", "1");
+        f.Txt("txtEpisodio", "13");
+        f.M("siguiente_capi");
+        Assert.Contains("No se encontraron más temporadas", f.Txt("txtOutput"));
+        Assert.Equal("", f.G<string>("contenidoWeb"));
+        Assert.Equal("13", f.Txt("txtEpisodio"));
+    }
+
+    [Fact]
+    public void ElDebugNoRepiteMensajesSalvoQueSePida()
+    {
+        Form1 f = Ayuda.Nuevo();
+        f.Txt("txtDebug", "");
+        f.M("añadeTextoDebug", "Hola mundo", true, false);
+        f.M("añadeTextoDebug", "Hola", false, false);
+        f.M("añadeTextoDebug", "Hola mundo", true, false);
+        Assert.Equal("Hola mundo\n", f.Txt("txtDebug").Replace("\r", ""));
+        f.M("añadeTextoDebug", "Hola", false, true);
+        Assert.Equal("Hola mundo\nHola\n", f.Txt("txtDebug").Replace("\r", ""));
+        Assert.Equal("Hola mundo\n", f.Txt("txtOutput").Replace("\r", ""));
+    }
+}
