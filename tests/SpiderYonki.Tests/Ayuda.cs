@@ -74,6 +74,16 @@ static class Ayuda
         return textos;
     }
 
+    /// <summary>Pumps the window system's messages until hecho holds, for at most ms.</summary>
+    public static void Espera(Func<bool> hecho, int ms = 5000)
+    {
+        for (int i = 0; i < ms / 50 && !hecho(); i++)
+        {
+            Application.DoEvents();
+            System.Threading.Thread.Sleep(50);
+        }
+    }
+
     public static ListBox Lista(this Form1 f, string n) { return f.G<ListBox>(n); }
 
     /// <summary>Types the search fields, then clicks Buscar.</summary>
