@@ -87,6 +87,10 @@ namespace SitioPrueba
                 byte[] bc = Encoding.ASCII.GetBytes(cab);
                 ns.Write(bc, 0, bc.Length);
                 ns.Write(b, 0, b.Length);
+                // Closes gently: the client reads the whole answer before the connection ends.
+                c.Client.Shutdown(SocketShutdown.Send);
+                c.ReceiveTimeout = 2000;
+                try { while (ns.Read(bc, 0, bc.Length) > 0) { } } catch (IOException) { }
             }
         }
 
