@@ -185,6 +185,8 @@ namespace SpiderYonki
             if (lstvMisSeries.Items.Count == 0)
             {
                 añadeTextoDebug("No hay series en mis series", false, false);
+                // Nothing to sweep: left running, it would search the first series found later.
+                timBusquedaAtrasada.Stop();
                 return;
             }
 
@@ -198,7 +200,7 @@ namespace SpiderYonki
             limpiaTelarañas();
             spiderWC(1, "");
 
-            // Each tick handles one series. The timer stops only when nuevoEpi equals the item
+            // Each tick handles one series. With series listed, the timer stops only when nuevoEpi equals the item
             // count exactly.
             if (nuevoEpi == lstvMisSeries.Items.Count)
                 timBusquedaAtrasada.Stop();

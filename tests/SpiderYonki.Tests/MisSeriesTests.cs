@@ -104,7 +104,11 @@ public class MisSeriesTests
     [Fact]
     public void AlIniciarSeBuscaCadaSerieUnaVezYLuegoParaYCadaHoraSiSePide()
     {
-        Form1 f = ConSeries();
+        Form1 f = Ayuda.Nuevo(barrido: true);
+        Ayuda.On(f.G<Timer>("timBusquedaAtrasada"), "Tick");
+        Assert.False(f.G<Timer>("timBusquedaAtrasada").Enabled); // nothing to sweep
+
+        f = ConSeries();
         string dir = Directory.GetCurrentDirectory();
         f.Close();
 
