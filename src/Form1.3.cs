@@ -200,8 +200,8 @@ namespace SpiderYonki
             limpiaTelarañas();
             spiderWC(1, "");
 
-            // Each tick handles one series. With series listed, the timer stops only when nuevoEpi equals the item
-            // count exactly.
+            // Each tick handles one series. With series listed, the timer stops only when nuevoEpi
+            // equals the item count exactly.
             if (nuevoEpi == lstvMisSeries.Items.Count)
                 timBusquedaAtrasada.Stop();
         }

@@ -92,9 +92,12 @@ namespace SpiderYonki
             inicializarBusqueda();
             if (!mismaSerie)
                 limpiaTelarañas();
-            // Los servidores son de cada episodio: la misma serie sólo conserva su lista de capis.
-            lstTelaServers.Items.Clear();
-            lstTelaServersTxt.Items.Clear();
+            else
+            {
+                // Los servidores son de cada episodio: la misma serie sólo conserva su lista de capis.
+                lstTelaServers.Items.Clear();
+                lstTelaServersTxt.Items.Clear();
+            }
 
             string urlBusca = formatoContenido(@"/buscar/serie/" + txtContenido.Text);
 
