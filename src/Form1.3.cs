@@ -306,7 +306,7 @@ namespace SpiderYonki
 
             añadeTextoDebug("Comprobando capi automaticamente... " + txtContenido.Text + " Temp." + txtTemporada.Text + " Epi." + txtEpisodio.Text + " link:" + contenidoWeb, true, false);
 
-            busqueda(true);
+            busqueda(false);
         }
 
         private void Form1_Resize(object sender, EventArgs e)

@@ -81,9 +81,12 @@ namespace SitioPrueba
                 Console.WriteLine(linea[0] + " " + url + " -> " + estado);
 
                 byte[] b = Encoding.UTF8.GetBytes(html);
+                // One request per connection. A client that reaches it as a proxy (Mono's) takes
+                // keep-alive from Proxy-Connection: without it, it would send its next request on
+                // this connection, which is closed unread.
                 string cab = "HTTP/1.1 " + estado + (estado == 200 ? " OK" : estado == 302 ? " Found" : " Not Found") + "\r\n"
                     + (ubicacion != null ? "Location: " + ubicacion + "\r\n" : "")
-                    + "Content-Type: text/html; charset=utf-8\r\nContent-Length: " + b.Length + "\r\nConnection: close\r\n\r\n";
+                    + "Content-Type: text/html; charset=utf-8\r\nContent-Length: " + b.Length + "\r\nConnection: close\r\nProxy-Connection: close\r\n\r\n";
                 byte[] bc = Encoding.ASCII.GetBytes(cab);
                 ns.Write(bc, 0, bc.Length);
                 ns.Write(b, 0, b.Length);

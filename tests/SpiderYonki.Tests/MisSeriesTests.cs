@@ -129,6 +129,16 @@ public class MisSeriesTests
     }
 
     [Fact]
+    public void CadaHoraSeBuscaLaSiguienteSerieConSuPropiaLista()
+    {
+        Form1 f = ConSeries();
+        f.Busca("perdidos", "2", "3");
+        Ayuda.On(f.G<Timer>("timAutoEpis"), "Tick");
+        Assert.EndsWith("Encontrado: 1x3 http://www.uploaded.example/file/breaking-bad-1x03", f.Txt("txtOutput").TrimEnd());
+        Assert.Equal("4", Filas(f).Single(r => r[0] == "breaking bad")[2]);
+    }
+
+    [Fact]
     public void ElEpisodioGuardadoEsElSiguienteSalvoAlFinalDeTemporada()
     {
         Form1 f = Ayuda.Nuevo();
