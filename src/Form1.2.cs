@@ -37,8 +37,7 @@ namespace SpiderYonki
                     // Aquí el orden en que se comprueba cada elemento de la lista de descarga podria no ser el correcto, aunque
                     // es imposible puesto que va recorriendo el documento desde arriba los links de la lista, no según el check
                     // del server preferido..
-                    if (!flagServer || hle.OuterHtml.Contains(lstDDDescarga.SelectedItem.ToString()) || flagNoServer
-                        || !rdoCaliCualquiera.Checked || !rdoCualquiera.Checked)
+                    if (!flagServer || hle.OuterHtml.Contains(lstDDDescarga.SelectedItem.ToString()) || flagNoServer)
                     {
                         // Aviso flag no server (si hay pocos links de descarga, y no lo escogido por usuario)
                         if (!serverEstaEnLista(hle.OuterHtml))
@@ -53,16 +52,12 @@ namespace SpiderYonki
                         {
                             string str = formatoContenido(hle.OuterHtml.ToLower());
                             string altstr = str.Replace("http://www.seriesyonkis.com/", "");
-                            // The index comes from webBrowser1's text, but the fragment is cut
-                            // from webBrowser2's text. If the match is found in webBrowser1, the
-                            // offset is applied to a different document.
-                            int idx = webBrowser1.DocumentText.ToLower().IndexOf(str);
+                            // The index and the fragment both come from webBrowser2's text.
+                            int idx = webBrowser2.DocumentText.ToLower().IndexOf(str);
                             if (idx == -1) idx = webBrowser2.DocumentText.ToLower().IndexOf(altstr);
-                            // The 1337-character window after the link is where the language flags
-                            // are searched. Substring throws if fewer characters remain, or if idx
-                            // is -1 because neither document held the link; nothing here catches
-                            // that.
-                            string fragmento = webBrowser2.DocumentText.Substring(idx, 1337);
+                            // The language flags are searched in the 1337 characters after the link,
+                            // or up to the page's end; a link not found gives an empty fragment.
+                            string fragmento = idx == -1 ? "" : webBrowser2.DocumentText.Substring(idx, Math.Min(1337, webBrowser2.DocumentText.Length - idx));
 
                             if (rdoEspañol.Checked)
                             {
@@ -87,9 +82,9 @@ namespace SpiderYonki
                         {
                             string str = formatoContenido(hle.OuterHtml.ToLower());
                             string altstr = str.Replace("http://www.seriesyonkis.com/", "");
-                            int idx = webBrowser1.DocumentText.ToLower().IndexOf(str);  // intenta antiguo doc
-                            if (idx == -1) idx = webBrowser2.DocumentText.ToLower().IndexOf(altstr); // sino nuevo doc
-                            string fragmento = webBrowser2.DocumentText.Substring(idx, 1337);
+                            int idx = webBrowser2.DocumentText.ToLower().IndexOf(str);  // intenta link completo
+                            if (idx == -1) idx = webBrowser2.DocumentText.ToLower().IndexOf(altstr); // sino relativo
+                            string fragmento = idx == -1 ? "" : webBrowser2.DocumentText.Substring(idx, Math.Min(1337, webBrowser2.DocumentText.Length - idx));
 
                             // Checks are case-sensitive unless the tolow flag is passed. DVD, HD,
                             // 720 and 1080 must match the page's own casing.
@@ -99,8 +94,8 @@ namespace SpiderYonki
                                 || rdoCali1080.Checked && !chkCalidad("1080", fragmento, hle.OuterHtml.ToLower())
                                 || rdoCaliMicro.Checked && !chkCalidad("micro", fragmento, hle.OuterHtml.ToLower(), true)
                                 || rdoCaliBD.Checked && (!chkCalidad("BD", fragmento, hle.OuterHtml.ToLower(), true)
-                                || !chkCalidad("blue", fragmento, hle.OuterHtml.ToLower(), true)
-                                || !chkCalidad("ray", fragmento, hle.OuterHtml.ToLower(), true))
+                                && !chkCalidad("blue", fragmento, hle.OuterHtml.ToLower(), true)
+                                && !chkCalidad("ray", fragmento, hle.OuterHtml.ToLower(), true))
                                 )
                             { continue; }
                         }
@@ -179,7 +174,7 @@ namespace SpiderYonki
 
             foreach (HtmlElement hle in webBrowser3.Document.Links)
             {
-                if (hle.OuterHtml != null && hle.InnerHtml.Contains("Descargar") && hle.OuterHtml.Contains(@"/s/y/"))
+                if (hle.OuterHtml != null && hle.InnerHtml != null && hle.InnerHtml.Contains("Descargar") && hle.OuterHtml.Contains(@"/s/y/"))
                 {
                     swb4 = false;
                     // swb4 is reset before webBrowser4 is driven, so its handler accepts the new
@@ -203,8 +198,8 @@ namespace SpiderYonki
             string alert = "window.showModalDialog = function () { };";
             alert += "window.alert = function () { };";
             // These lines are sent to the page as script text exactly as they stand.
-            alert += "getUrlParam(strParamName){};";
-            alert += "getSpecialUrlsParam(strParamName) {};";
+            alert += "function getUrlParam(strParamName){};";
+            alert += "function getSpecialUrlsParam(strParamName) {};";
             alert += "closeButton();"; // close "button
             element.text = alert;
             head.AppendChild(scriptEl);
@@ -281,10 +276,10 @@ namespace SpiderYonki
         private void post2DB(string lnk)
         {
             string param;
-            // Values are concatenated without URL-encoding. An '&' or '=' in a title or link
-            // splits the parameter.
-            param = "usuario=" + txtEmailDona.Text + "&serie=" + txtContenido.Text + "&temp=" + txtTemporada.Text
-                + "&epi=" + txtEpisodio.Text + "&link=" + lnk + "&enlace=" + contenidoWeb + "&sitio=" + cboWeb.Text;
+            // Each value is URL-encoded, so an '&' or '=' in a title or link stays in its field.
+            param = "usuario=" + Uri.EscapeDataString(txtEmailDona.Text) + "&serie=" + Uri.EscapeDataString(txtContenido.Text)
+                + "&temp=" + Uri.EscapeDataString(txtTemporada.Text) + "&epi=" + Uri.EscapeDataString(txtEpisodio.Text)
+                + "&link=" + Uri.EscapeDataString(lnk) + "&enlace=" + Uri.EscapeDataString(contenidoWeb) + "&sitio=" + Uri.EscapeDataString(cboWeb.Text);
             postWC("http://datos.example/ci/busqueda", param , true);
         }
         #endregion
@@ -891,8 +886,21 @@ namespace SpiderYonki
                                               FileMode.Open,
                                               FileAccess.Read,
                                               FileShare.Read);
-            List<MisSeries> miLista = (List<MisSeries>)formatter.ReadObject(stream);
-            stream.Close();
+            List<MisSeries> miLista;
+            // A file that cannot be read leaves the current list untouched, and is closed either way.
+            try
+            {
+                miLista = (List<MisSeries>)formatter.ReadObject(stream);
+            }
+            catch (Exception ex)
+            {
+                añadeTextoDebug("Error al leer la lista de MisSeries.bin", false, false);
+                return;
+            }
+            finally
+            {
+                stream.Close();
+            }
             // An empty saved file leaves the current list untouched instead of clearing it.
             if (miLista.Count > 0)  // lista no vacía
             {

@@ -31,7 +31,7 @@ namespace SpiderYonki
             Match mTempXcapi = Regex.Match(p, regexTempXCapi);
             if (mTempXcapi.Success)
             {
-                if (mTempXcapi.Groups.Count > 2)
+                if (mTempXcapi.NextMatch().Success)
                     añadeTextoDebug("Demasiados grupos de números en el archivo. Posible error con el nombre de archivo: " + p, false, false);
 
                 p = mTempXcapi.Value;
@@ -624,7 +624,7 @@ namespace SpiderYonki
                     HttpWebResponse resp = (HttpWebResponse)req.GetResponse();
 
                     if (resp.StatusCode == HttpStatusCode.MovedPermanently || resp.StatusCode == HttpStatusCode.Found ||
-                    resp.StatusCode == HttpStatusCode.TemporaryRedirect || resp.StatusCode == HttpStatusCode.Found)
+                    resp.StatusCode == HttpStatusCode.TemporaryRedirect || resp.StatusCode == HttpStatusCode.SeeOther)
                     {
                         string newurl = resp.Headers["Location"];
 
@@ -645,6 +645,8 @@ namespace SpiderYonki
                 }
                 catch (Exception ex)
                 {
+                    // An error status comes with its response too: close it to free its connection.
+                    (ex as WebException)?.Response?.Close();
                     añadeTextoDebug(longurl, false, false);
                     añadeTextoDebug(ex.Message, false, false);
                     hasRedirect = false;
@@ -661,9 +663,9 @@ namespace SpiderYonki
         {
             try
             {
-                if (webBrowser4.Url.ToString().Contains("adboot"))
+                if (e.Url.ToString().Contains("adboot"))
                 {
-                    webBrowser4.Url = new Uri(noAdBooth(webBrowser4.Url.ToString()));
+                    webBrowser4.Url = new Uri(noAdBooth(e.Url.ToString()));
                     webBrowser4.Navigate(webBrowser4.Url.ToString());
                 }
             }

@@ -109,7 +109,7 @@ namespace SitioPrueba
                 foreach (string par in cuerpo.Split('&'))
                 {
                     int i = par.IndexOf('=');
-                    if (i > 0) campos[par.Substring(0, i)] = par.Substring(i + 1);
+                    if (i > 0) campos[HttpUtility.UrlDecode(par.Substring(0, i))] = HttpUtility.UrlDecode(par.Substring(i + 1));
                 }
                 lock (Registros) Registros.Add(campos);
                 return "ok";

@@ -1,4 +1,6 @@
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using SpiderYonki;
 using Xunit;
@@ -119,6 +121,42 @@ public class ReglasBusquedaTests
         f.Lista("lstTelaServers").Items.Clear();
         f.M("deleSWC2", "<a href=\"/otra\">Otra cosa</a>");
         Assert.Contains("No se encontró ningún link a servidor DD", f.Txt("txtOutput"));
+    }
+
+    /// <summary>Redirects on one host that keeps its connections open, as the real sites do (the
+    /// stand-in closes each one): an answer left open holds one of the client's two connections.</summary>
+    [Fact]
+    public void TresRedireccionesEnElMismoHostLleganAlFinal()
+    {
+        Form1 f = Ayuda.Nuevo();
+        TcpListener libre = new TcpListener(IPAddress.Loopback, 0);
+        libre.Start();
+        string raiz = "http://127.0.0.1:" + ((IPEndPoint)libre.LocalEndpoint).Port + "/";
+        libre.Stop();
+        HttpListener web = new HttpListener();
+        web.Prefixes.Add(raiz);
+        web.Start();
+        new System.Threading.Thread(() =>
+        {
+            try
+            {
+                while (true)
+                {
+                    HttpListenerContext c = web.GetContext();
+                    int n = int.Parse(c.Request.Url.AbsolutePath.Trim('/'));
+                    if (n > 0) { c.Response.StatusCode = 302; c.Response.RedirectLocation = raiz + (n - 1); }
+                    byte[] b = System.Text.Encoding.ASCII.GetBytes("<html>" + n + "</html>");
+                    c.Response.ContentLength64 = b.Length;
+                    c.Response.OutputStream.Write(b, 0, b.Length);
+                    c.Response.Close();
+                }
+            }
+            catch (System.Exception) { } // web.Close()
+        }) { IsBackground = true }.Start();
+        IWebProxy proxy = WebRequest.DefaultWebProxy;
+        WebRequest.DefaultWebProxy = null;
+        try { Assert.Equal(raiz + "0", f.M("UrlLengthen", raiz + "3")); }
+        finally { WebRequest.DefaultWebProxy = proxy; web.Close(); }
     }
 
     [Fact]
