@@ -228,9 +228,7 @@ namespace SpiderYonki
                 // URLs still on the listing site (a redirect that has not finished).
                 if (!txtOutput.Text.Contains(webBrowser4.Url.ToString()) && !webBrowser4.Url.ToString().Contains("about:blank") && !webBrowser4.Url.ToString().Contains("seriescoco"))
                 {
-                    string mm;
-                    mm = "Link encontrado: " + txtTemporada.Text + "x" + txtEpisodio.Text + " " + webBrowser4.Url.ToString();
-                    añadeTextoDebug(mm, true, false);
+                    añadeTextoDebug("Link encontrado: " + txtTemporada.Text + "x" + txtEpisodio.Text + " " + webBrowser4.Url.ToString(), true, false);
                     try
                     {
                         salida(webBrowser4.Url.ToString());
@@ -275,9 +273,8 @@ namespace SpiderYonki
 
         private void post2DB(string lnk)
         {
-            string param;
             // Each value is URL-encoded, so an '&' or '=' in a title or link stays in its field.
-            param = "usuario=" + Uri.EscapeDataString(txtEmailDona.Text) + "&serie=" + Uri.EscapeDataString(txtContenido.Text)
+            string param = "usuario=" + Uri.EscapeDataString(txtEmailDona.Text) + "&serie=" + Uri.EscapeDataString(txtContenido.Text)
                 + "&temp=" + Uri.EscapeDataString(txtTemporada.Text) + "&epi=" + Uri.EscapeDataString(txtEpisodio.Text)
                 + "&link=" + Uri.EscapeDataString(lnk) + "&enlace=" + Uri.EscapeDataString(contenidoWeb) + "&sitio=" + Uri.EscapeDataString(cboWeb.Text);
             postWC("http://datos.example/ci/busqueda", param , true);
@@ -319,14 +316,14 @@ namespace SpiderYonki
                 // Fixed install path. If the executable is missing, Start throws, and callers
                 // catch and log it.
                 String pathMiPony = @"C:\Archivos de programa\MiPony\MiPony.exe";
-                Process Chrome = new Process();
-                ProcessStartInfo StartArgs = new ProcessStartInfo();
-                StartArgs.WindowStyle = ProcessWindowStyle.Hidden;
-                StartArgs.FileName = pathMiPony;
+                Process miPony = new Process();
+                ProcessStartInfo startArgs = new ProcessStartInfo();
+                startArgs.WindowStyle = ProcessWindowStyle.Hidden;
+                startArgs.FileName = pathMiPony;
                 // The manager receives the link as a single "/download:<url>" argument.
-                StartArgs.Arguments = @"/download:" + uri.AbsoluteUri;
-                Chrome.StartInfo = StartArgs;
-                Chrome.Start();
+                startArgs.Arguments = @"/download:" + uri.AbsoluteUri;
+                miPony.StartInfo = startArgs;
+                miPony.Start();
             }
         }
 
@@ -338,16 +335,9 @@ namespace SpiderYonki
 
         private void copiaAPortapapeles(string p)
         {
-            try
-            {
-                // Retries 5 times, 200 ms apart, because the clipboard may be held by another
-                // process. The final failure is rethrown to the caller.
-                Clipboard.SetDataObject(p, false, 5, 200);
-            }
-            catch
-            {
-                throw;
-            }
+            // Retries 5 times, 200 ms apart, because the clipboard may be held by another
+            // process. The final failure goes to the caller.
+            Clipboard.SetDataObject(p, false, 5, 200);
         }
         /// <summary>
         /// siguiente_capi : Obtiene siguiente capitulo
@@ -458,7 +448,7 @@ namespace SpiderYonki
                 // match any link.
                 string[] contenido = txtContenido.Text.ToLower().Split();
 
-                if (hle.OuterHtml.ToString().Contains("serie/") && hayContenido(contenido, hle))
+                if (hle.OuterHtml.Contains("serie/") && hayContenido(contenido, hle))
                     // ademas hay titulo
                 {
                     linkSerieAListView(hle.OuterHtml);
@@ -501,13 +491,11 @@ namespace SpiderYonki
 
         private void linkSerieAListView(string link)
         {
-            string titulo;
-
             // The last path segment of the link becomes the series slug kept in the hidden column,
             // for example ".../serie/foo" gives "foo".
-            string[] s = formatoContenido(link).Split('/'.ToString().ToCharArray());
+            string[] s = formatoContenido(link).Split('/');
 
-            titulo = limpiaLink(link).Trim();
+            string titulo = limpiaLink(link).Trim();
 
             ListViewItem lvi = new ListViewItem(titulo);
             lvi.SubItems.Add(s[s.Length - 1]);
@@ -748,11 +736,11 @@ namespace SpiderYonki
                 { lstvBuscadorSeries.Items.Add(lvi); return; }
 
                 //repes:
-                ListViewItem tomach = lstvBuscadorSeries.FindItemWithText(lvi.SubItems[1].Text, true, 0);
+                ListViewItem repetido = lstvBuscadorSeries.FindItemWithText(lvi.SubItems[1].Text, true, 0);
 
                 // Compares against the first item with matching text, as a duplicate check on the
                 // slug.
-                if (tomach == null || tomach.SubItems[1].Text != lvi.SubItems[1].Text)
+                if (repetido == null || repetido.SubItems[1].Text != lvi.SubItems[1].Text)
                     lstvBuscadorSeries.Items.Add(lvi);
             }
         }
@@ -834,7 +822,7 @@ namespace SpiderYonki
                 // Moves to the next season at episode 1. noIncEpi keeps it 1, because ultimoCapi
                 // still belongs to the old season.
                 añadeMisSeries(found.SubItems[0].Text, (int.Parse(found.SubItems[1].Text) + 1).ToString(),
-                    (1).ToString(), found.SubItems[3].Text, found.SubItems[4].Text , true);
+                    "1", found.SubItems[3].Text, found.SubItems[4].Text , true);
             }
             else
                 throw new Exception("Item no encontrado en MisSeries: " + enlace);

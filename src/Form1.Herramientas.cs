@@ -192,7 +192,7 @@ namespace SpiderYonki
 
             // nuevoEpi must be below the item count here, or the indexer throws. The link and name
             // are read before sgte_NuevoEpi is called.
-            contenidoWeb = (lstvMisSeries.Items[nuevoEpi].SubItems[3].Text);
+            contenidoWeb = lstvMisSeries.Items[nuevoEpi].SubItems[3].Text;
             añadeTextoDebug("Buscando " + lstvMisSeries.Items[nuevoEpi].Text + ": " + contenidoWeb, false, false);
 
             sgte_NuevoEpi(-1);
@@ -507,14 +507,12 @@ namespace SpiderYonki
         {
             try
             {
-                ExtendedWebClient wClient;
-                wClient = new ExtendedWebClient();
+                ExtendedWebClient wClient = new ExtendedWebClient();
                 wClient.Timeout = 15 * 1000;
 
                 string html = Encoding.UTF8.GetString(wClient.DownloadData(url));
 
                 wClient.Dispose();
-                wClient = null;
 
                 return html;
             }
@@ -540,7 +538,7 @@ namespace SpiderYonki
                 {
                     if (mEnlaces[i].Value.Contains(contiene)) //Si no cuela añadimos
                     {
-                        if (linkserie == true)
+                        if (linkserie)
                         {
                             linkSerieAListView(mEnlaces[i].Value);
                             return 1;
@@ -680,9 +678,9 @@ namespace SpiderYonki
             // The dialog borrows splitContainer5. It must be re-added to splitContainer4.Panel2
             // before this using block ends, because disposing the dialog also disposes the
             // controls it still holds.
-            using (frmBuscaSelector selectorSerie2 = new frmBuscaSelector(splitContainer5))
+            using (frmBuscaSelector selectorSerie = new frmBuscaSelector(splitContainer5))
             {
-                selectorSerie2.ShowDialog(); //show        
+                selectorSerie.ShowDialog(); //show        
 
                 // Adding the control to a new parent takes it out of the dialog, so from here on
                 // the dialog no longer owns it.
